@@ -36,5 +36,43 @@ namespace Tests
             Get<TextBox>(form, box).Text = text;
             Call(form, handler, form, new KeyEventArgs(Keys.Return));
         }
+
+        /// <summary>
+        /// Runs an action that opens a modal form whose type is named formType, hands that form to
+        /// answer while the modal loop runs, and returns how many such forms were answered.
+        /// </summary>
+        public static int WhenShown(string formType, Action<Form> answer, Action action)
+        {
+            int answered = 0;
+            var timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == formType && f.Visible)
+                    {
+                        answered++;
+                        answer(f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return answered;
+        }
+
+        /// <summary>Runs an action, answers each message box it shows and returns their texts.</summary>
+        public static string MessageOf(Action action, DialogResult answer = DialogResult.OK)
+        {
+            string text = null;
+            WhenShown("MessageBoxForm", f =>
+            {
+                text += Get<string>(f, "msgbox_text");
+                f.DialogResult = answer;
+            }, action);
+            return text;
+        }
     }
 }
