@@ -11,11 +11,10 @@ namespace AVSDataReportGUI
     public partial class Main : Form
     {
         /// <summary>
-        /// The leading backslash is needed because these names are concatenated directly onto
-        /// Params.stMyselfDir rather than joined with Path.Combine.
+        /// Joined onto Params.stMyselfDir with Path.Combine, which supplies the separator.
         /// </summary>
-        private String fldexe_name = @"\fld_repo.exe";
-        private String ucdexe_name = @"\ucd_repo.exe";
+        private String fldexe_name = @"fld_repo.exe";
+        private String ucdexe_name = @"ucd_repo.exe";
         /// <summary>
         /// Each option starts with a space because the options are appended one after another to
         /// the argument string.
@@ -280,13 +279,13 @@ namespace AVSDataReportGUI
             if (file_suffix == ".fld")
             {
 
-                // Quoted because the program folder may contain spaces.
-                reportExe_path = "\"" + Params.stMyselfDir + fldexe_name + "\"";
+                // A FileName needs no quotes, even when the program folder contains spaces.
+                reportExe_path = Path.Combine(Params.stMyselfDir, fldexe_name);
 
             }
             else if (file_suffix == ".inp")
             {
-                reportExe_path = "\"" + Params.stMyselfDir + ucdexe_name + "\"";
+                reportExe_path = Path.Combine(Params.stMyselfDir, ucdexe_name);
             }
             else
             {
@@ -343,6 +342,8 @@ namespace AVSDataReportGUI
             // poll process_id before it is assigned below.
             timer1.Start();
 
+            // Lets the runtime reap the tool when it exits, so that timer1_Tick sees it gone.
+            repo_exe_info.EnableRaisingEvents = true;
             repo_exe_info.Start();
 
             process_id = repo_exe_info.Id;
