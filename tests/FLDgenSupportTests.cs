@@ -1,6 +1,3 @@
-using System.IO;
-using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using FLDgenSupport;
 using Xunit;
@@ -8,37 +5,11 @@ using static Tests.Priv;
 
 namespace Tests
 {
-    public class FLDgenSupportTests
+    public class FLDgenSupportTests : FieldFileTest
     {
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "fldgen_" + Path.GetRandomFileName());
-            Directory.CreateDirectory(Path.Combine(dir, "data"));
-            return dir;
-        }
-
-        static string DataFile(string dir, string name)
-        {
-            string path = Path.Combine(dir, "data", name);
-            File.WriteAllText(path, "1 2\n");
-            return path;
-        }
-
-        /// <summary>Writes through MainPanel's own Generate_FLD and reads the lines back.</summary>
-        static string[] Generate(string fld, bool seq = false, int step = 0)
-        {
-            using (var main = new MainPanel())
-            {
-                Call(main, "Generate_FLD", fld, seq, step);
-            }
-            return File.ReadAllLines(fld, Encoding.GetEncoding("shift_jis"));
-        }
-
         [Fact]
         public void Wizard_writes_one_step_uniform_field()
         {
-            FLDparam.FLDparams_init();
-            string dir = NewDir();
             using (var f = new FLD_Template())
             {
                 Click(f, "Temp_3dUnif_btn_Click");
@@ -62,31 +33,31 @@ namespace Tests
             {
                 Get<RadioButton>(f, "ftype_ascii_rBtn").Checked = true;
             }
-            using (var f = new Set_nstep())
-            {
-                Get<NumericUpDown>(f, "nstep_form").Value = 1;
-            }
+            Steps(1);
             using (var f = new Set_val())
             {
-                Enter(f, "val_file_text", "val_file_text_KeyDown", DataFile(dir, "p.dat"));
+                Enter(f, "val_file_text", "val_file_text_KeyDown", Data("p.dat"));
                 Enter(f, "val_label_text", "val_label_text_KeyDown", "pressure");
                 Get<NumericUpDown>(f, "Cur_val_form").Value = 2;
-                Enter(f, "val_file_text", "val_file_text_KeyDown", DataFile(dir, "t.dat"));
+                Enter(f, "val_file_text", "val_file_text_KeyDown", Data("t.dat"));
                 Enter(f, "val_label_text", "val_label_text_KeyDown", "temp");
             }
 
-            string[] lines = Generate(Path.Combine(dir, "out.fld"));
+            string[] lines = Generate();
 
             Assert.Equal("# AVS field file", lines[0]);
-            Assert.Contains(lines, l => l.StartsWith("# This file was generated"));
+            Assert.Single(Starting(lines, "# This file was generated"));
             foreach (string expected in new[] { "ndim = 3", "dim1 = 10", "dim2 = 20", "dim3 = 30", "nspace = 3",
                                                 "veclen = 2", "data = double", "field = uniform", "label = pressure temp" })
             {
-                Assert.Contains(lines, l => l.StartsWith(expected));
+                Assert.Single(Starting(lines, expected));
             }
-            Assert.Contains("variable 1  file=\"data/p.dat\"  filetype=ascii  skip=0  offset=0  stride=1", lines);
-            Assert.Contains("variable 2  file=\"data/t.dat\"  filetype=ascii  skip=0  offset=0  stride=1", lines);
-            Assert.DoesNotContain(lines, l => l.StartsWith("nstep") || l.StartsWith("coord") || l == "EOT");
+            Assert.Equal(new[] { "variable 1  file=\"my data/p.dat\"  filetype=ascii  skip=0  offset=0  stride=1",
+                                 "variable 2  file=\"my data/t.dat\"  filetype=ascii  skip=0  offset=0  stride=1" },
+                         Starting(lines, "variable"));
+            Assert.Empty(Starting(lines, "nstep"));
+            Assert.Empty(Starting(lines, "coord"));
+            Assert.DoesNotContain("EOT", lines);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -47,13 +49,13 @@ namespace Tests
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
-                    if (f.GetType().Name == formType && f.Visible)
+                    if ((formType == null || f.GetType().Name == formType) && f.Visible)
                     {
                         answered++;
                         answer(f);
-                        return;
+                        if (formType != null) return;
                     }
                 }
             };
@@ -61,6 +63,38 @@ namespace Tests
             try { action(); }
             finally { timer.Dispose(); }
             return answered;
+        }
+
+        /// <summary>
+        /// Runs start, which opens modal dialogs one after another, and answers each new one with
+        /// the next step, whose form type must match. A dialog that no step matches is cancelled.
+        /// Returns the type names of the dialogs in the order they were shown.
+        /// </summary>
+        public static List<string> Drive(Action start, params (string form, Action<Form> answer)[] steps)
+        {
+            var shown = new List<string>();
+            var seen = new HashSet<Form>();
+            int next = 0;
+            WhenShown(null, f =>
+            {
+                if (!f.Modal || !seen.Add(f)) return;
+                shown.Add(f.GetType().Name);
+                Action<Form> answer = g => g.DialogResult = DialogResult.Cancel;
+                if (next < steps.Length && steps[next].form == f.GetType().Name) answer = steps[next++].answer;
+                else next = steps.Length;
+                // Answered from the dialog's own message loop, so that a dialog the answer opens
+                // is answered in turn.
+                f.BeginInvoke(answer, f);
+            }, start);
+            return shown;
+        }
+
+        /// <summary>Answers an open or save file dialog with the given path.</summary>
+        public static void ChooseFile(Form dialogForm, string path)
+        {
+            var dialog = Get<FileDialog>(dialogForm, "owner");
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(dialog, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>Runs an action, answers each message box it shows and returns their texts.</summary>

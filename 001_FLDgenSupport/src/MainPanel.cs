@@ -299,21 +299,23 @@ namespace FLDgenSupport
                     output_file.Write(str);
                 }
 
+                // Values fixed across steps come from step 1, also in a per-step file.
+                int val_index = FLDparam.val_fix_flag ? 0 : seqFLD_index;
                 for (i = 0; i < FLDparam.veclen; i++)
                 {
                     str = "variable " + (i+1).ToString();
                     // For each step, val_filename, val_skip, val_offset and val_stride hold an
                     // ArrayList with one entry per component, boxed as string or int. The casts
                     // here fail if another type is stored.
-                    str = str + "  file=\"" + Make_relativePath(output_Filename, (string)((ArrayList)FLDparam.val_filename[seqFLD_index])[i]) + "\"";
+                    str = str + "  file=\"" + Make_relativePath(output_Filename, (string)((ArrayList)FLDparam.val_filename[val_index])[i]) + "\"";
                     str = str + "  filetype=" + file_type_str;
-                    str = str + "  skip=" + ((int)((ArrayList)FLDparam.val_skip[seqFLD_index])[i]).ToString();
+                    str = str + "  skip=" + ((int)((ArrayList)FLDparam.val_skip[val_index])[i]).ToString();
                     // offset is written only for ascii data (val_format 0).
                     if (FLDparam.val_format == 0)
                     {
-                        str = str + "  offset=" + ((int)((ArrayList)FLDparam.val_offset[seqFLD_index])[i]).ToString();
+                        str = str + "  offset=" + ((int)((ArrayList)FLDparam.val_offset[val_index])[i]).ToString();
                     }
-                    str = str + "  stride=" + ((int)((ArrayList)FLDparam.val_stride[seqFLD_index])[i]).ToString();
+                    str = str + "  stride=" + ((int)((ArrayList)FLDparam.val_stride[val_index])[i]).ToString();
                     if (FLDparam.closeZERO)
                     {
                         str = str + "  close=0";
@@ -340,19 +342,20 @@ namespace FLDgenSupport
                         output_file.Write(str);
                     }
 
+                    int cod_index = FLDparam.cod_fix_flag ? 0 : seqFLD_index;
                     for (i = 0; i < FLDparam.nspace; i++)
                     {
                         str = "coord    " + (i + 1).ToString();
                         // Coordinate settings are stored per step as string[] and long[], unlike
                         // the ArrayLists used for values.
-                        str = str + "  file=\"" + Make_relativePath(output_Filename, ((string[])FLDparam.cod_filename[seqFLD_index])[i]) + "\"";
+                        str = str + "  file=\"" + Make_relativePath(output_Filename, ((string[])FLDparam.cod_filename[cod_index])[i]) + "\"";
                         str = str + "  filetype=" + file_type_str;
-                        str = str + "  skip=" + ((long[])FLDparam.cod_skip[seqFLD_index])[i].ToString();
+                        str = str + "  skip=" + ((long[])FLDparam.cod_skip[cod_index])[i].ToString();
                         if (FLDparam.val_format == 0)
                         {
-                            str = str + "  offset=" + ((long[])FLDparam.cod_offset[seqFLD_index])[i].ToString();
+                            str = str + "  offset=" + ((long[])FLDparam.cod_offset[cod_index])[i].ToString();
                         }
-                        str = str + "  stride=" + ((long[])FLDparam.cod_stride[seqFLD_index])[i].ToString();
+                        str = str + "  stride=" + ((long[])FLDparam.cod_stride[cod_index])[i].ToString();
                         if (FLDparam.closeZERO)
                         {
                             str = str + "  close=0";
@@ -472,7 +475,7 @@ namespace FLDgenSupport
             baseUri = new Uri(Path.GetDirectoryName(fld_filename) + @"\");
 
             Uri targetUri = new Uri(baseUri, data_filename);
-            string relativePath = baseUri.MakeRelativeUri(targetUri).ToString();
+            string relativePath = Uri.UnescapeDataString(baseUri.MakeRelativeUri(targetUri).ToString());
 
             return relativePath;
         }

@@ -175,6 +175,8 @@ public class Set_datatype : System.Windows.Forms.Form {
 
 	public Set_datatype() {
 		InitializeComponent();
+		// Shows the stored type, as Set_filetype_init does for the file format.
+		new System.Windows.Forms.RadioButton[] { byte_datatype, short_datatype, integer_datatype, float_datatype, double_datatype }[FLDparam.data_type].Checked = true;
 	}
 	/// <summary>
 	/// On a modal form, setting DialogResult closes it and ShowDialog returns this value.

@@ -94,8 +94,10 @@ namespace FLDgenSupport
                 out_seqFLD_check.Enabled = false;
                 out_seqFLD_check.Checked = false;
                 FLDparam.output_seqFLD_flag = false;
+                DOENDDO_check.Checked = false;
                 DOENDDO_check.Enabled = false;
                 DOENDDO_label.Enabled = false;
+                CloseZERO_check.Checked = false;
                 CloseZERO_check.Enabled = false;
                 CloseZERO_label.Enabled = false;
             }
@@ -139,9 +141,9 @@ namespace FLDgenSupport
                 //軍入力チェックはseqfile_check が checked == trueのときのみ
                 out_seqFLD_check.Enabled = true; //軍入力チェックは nstep > 1のときのみ なぜならnstep=1ならかならず No だから。
                 DOENDDO_check.Enabled = false;
-                FLDparam.do_enddo_flag = false;
+                DOENDDO_check.Checked = false;
                 CloseZERO_check.Enabled = false;
-                FLDparam.closeZERO = false;
+                CloseZERO_check.Checked = false;
                 // All_onefile and Seqfile are mutually exclusive. This runs the other box's
                 // handler and its unchecked branch.
                 All_onefile_check.Checked = false;
