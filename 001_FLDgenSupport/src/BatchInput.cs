@@ -1719,10 +1719,10 @@ namespace FLDgenSupport
             Cur_val_form.Maximum = FLDparam.veclen;
             Cur_val_form.Value = 1;
 
+            Cod_comboBox.SelectedIndex = 0;
             // When nstep is not 1 this fires nstep_form_ValueChanged, which calls
             // FLDparam.Change_nstep and sets the multi-step enabling.
             nstep_form.Value = FLDparam.nstep;
-            Cod_comboBox.SelectedIndex = 0;
             // The designer fills the list with three fixed entries, so it is cleared and refilled
             // to match nspace. After the clear there is no selection, and SelectedIndex must be
             // set again: Set_Cur_step_cod and the cod_* handlers use it as the axis index into the
@@ -1822,6 +1822,10 @@ namespace FLDgenSupport
             {
                 out_seqFLD_check.Checked = true;
             }
+            // Both flags are read first, because each box's handler clears the other flag.
+            bool val_fix = FLDparam.val_fix_flag, cod_fix = FLDparam.cod_fix_flag;
+            ValFix_check.Checked = val_fix;
+            CodFix_check.Checked = cod_fix;
 
             // Loads the panels for step 1, component 1 and axis X once all flags are set.
             Set_Cur_step_val((int)Cur_step_form.Value, (int)Cur_val_form.Value);
@@ -2173,6 +2177,7 @@ namespace FLDgenSupport
                 CodFix_check.Enabled = false;
                 Seqfile_btn.Enabled = false;
                 out_seqFLD_check.Enabled = false;
+                out_seqFLD_check.Checked = false;
             }
             else
             {
