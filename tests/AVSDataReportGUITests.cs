@@ -32,12 +32,6 @@ namespace Tests
             return path;
         }
 
-        static void Drop(Main main, string path)
-        {
-            var data = new DataObject(DataFormats.FileDrop, new[] { path });
-            Call(main, "Main_DragDrop", main, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
-        }
-
         [Fact]
         public void Options_are_saved_on_close_and_shown_at_the_next_start()
         {

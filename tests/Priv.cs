@@ -39,9 +39,17 @@ namespace Tests
             Call(form, handler, form, new KeyEventArgs(Keys.Return));
         }
 
+        /// <summary>Drops a file or folder on a form through its DragDrop handler.</summary>
+        public static void Drop(Form form, string path)
+        {
+            var data = new DataObject(DataFormats.FileDrop, new[] { path });
+            Call(form, "Main_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+        }
+
         /// <summary>
-        /// Runs an action that opens a modal form whose type is named formType, hands that form to
-        /// answer while the modal loop runs, and returns how many such forms were answered.
+        /// Runs an action that opens a modal form whose type is named formType (any visible form
+        /// when null), hands that form to answer while the modal loop runs, and returns how many
+        /// forms were answered.
         /// </summary>
         public static int WhenShown(string formType, Action<Form> answer, Action action)
         {

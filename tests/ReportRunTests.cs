@@ -49,8 +49,7 @@ namespace Tests
         {
             string input = Path.Combine(dir, name);
             File.WriteAllText(input, text);
-            Get<TextBox>(main, "inputFile_tBox").Text = input;
-            Call(main, "Main_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { input }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+            Drop(main, input);
             Get<TextBox>(main, "outDir_tBox").Text = dir;
             Click(main, "Run_btn_Click");
             Assert.False(Get<Button>(main, "Run_btn").Enabled);
@@ -114,7 +113,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("REPO_STUB_WAIT", "30");
             string input = Path.Combine(dir, "long.fld");
             File.WriteAllText(input, "# AVS field file\n");
-            Call(main, "Main_DragDrop", main, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { input }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+            Drop(main, input);
             Get<TextBox>(main, "outDir_tBox").Text = dir;
 
             Click(main, "Run_btn_Click");
