@@ -225,10 +225,14 @@ namespace Tests
             {
                 Get<NumericUpDown>(b, "nstep_form").Value = 2;
                 Get<CheckBox>(b, "out_seqFLD_check").Checked = true;
+                Get<CheckBox>(b, "CloseZERO_check").Checked = true;
                 Get<NumericUpDown>(b, "nstep_form").Value = 1;
                 Assert.False(Get<CheckBox>(b, "out_seqFLD_check").Checked);
+                Value(b, 1, 1, Data("v.dat"));
             }
             Assert.False(FLDparam.output_seqFLD_flag);
+            Assert.Equal("variable 1  file=\"my data/v.dat\"  filetype=ascii  skip=0  offset=0  stride=1",
+                         Assert.Single(Starting(Generate(), "variable")));
         }
     }
 }

@@ -2171,6 +2171,10 @@ namespace FLDgenSupport
                 Cur_step_form.Value = 1;
                 Cur_step_label.Enabled = false;
                 Cur_step_form.Enabled = false;
+                // Unticked through their own handlers, as in Set_nstep; one step has no loop and
+                // nothing to close between steps.
+                DOENDDO_check.Checked = false;
+                CloseZERO_check.Checked = false;
                 DOENDDO_check.Enabled = false;
                 CloseZERO_check.Enabled = false;
                 ValFix_check.Enabled = false;
