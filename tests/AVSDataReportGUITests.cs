@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AVSDataReportGUI;
@@ -101,11 +102,13 @@ namespace Tests
             }
         }
 
+        /// <summary>Drops a .fld, types another input path over it and runs.</summary>
         string RunWith(string input, string output)
         {
             using (var main = new Main())
             {
-                Drop(main, input);
+                Drop(main, NewFile("dropped.fld"));
+                Get<TextBox>(main, "inputFile_tBox").Text = input;
                 Get<TextBox>(main, "outDir_tBox").Text = output;
                 string message = MessageOf(() => Click(main, "Run_btn_Click"));
                 Assert.False(Get<Button>(main, "suspend_btn").Enabled);
@@ -115,27 +118,16 @@ namespace Tests
         }
 
         [Fact]
-        public void Run_with_a_missing_input_file_shows_its_message()
+        public void Run_with_a_missing_input_file_or_output_folder_names_it()
         {
-            string fld = NewFile("gone.fld");
-            using (var main = new Main())
-            {
-                Drop(main, fld);
-                File.Delete(fld);
-                Get<TextBox>(main, "outDir_tBox").Text = dir;
-                Assert.Equal(Resources.ERROR_FILE_NOTFOUND_MSG, MessageOf(() => Click(main, "Run_btn_Click")));
-                Assert.False(Get<Button>(main, "suspend_btn").Enabled);
-            }
+            string gone = Path.Combine(dir, "gone.fld");
+            Assert.Equal(Resources.ERROR_FILE_NOTFOUND_MSG.Replace("$ID", gone), RunWith(gone, dir));
+            string none = Path.Combine(dir, "none");
+            Assert.Equal(Resources.ERROR_DIR_NOTFOUND_MSG.Replace("$ID", none), RunWith(NewFile("a.fld"), none));
         }
 
         [Fact]
-        public void Run_with_a_missing_output_folder_shows_its_message()
-        {
-            Assert.Equal(Resources.ERROR_DIR_NOTFOUND_MSG, RunWith(NewFile("a.fld"), Path.Combine(dir, "none")));
-        }
-
-        [Fact]
-        public void Run_with_another_suffix_shows_its_message()
+        public void Run_with_another_suffix_typed_shows_its_message()
         {
             Assert.Equal(Resources.ERROR_WRONG_SUFFIX_MSG, RunWith(NewFile("a.txt"), dir));
         }
@@ -167,6 +159,26 @@ namespace Tests
             {
                 Thread.CurrentThread.CurrentUICulture = before;
             }
+        }
+
+        [Fact]
+        public void A_start_and_close_with_no_language_chosen_keeps_japanese_for_the_next_start()
+        {
+            // As at a first start: no language stored yet.
+            Assert.Equal("Japanese", Settings.Default.UI_LANG);
+            Settings.Default.PropertyValues["UI_LANG"].SerializedValue = null;
+            CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                WhenShown("Main", f => Click(f, "終了ToolStripMenuItem_Click"),
+                          () => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = before;
+            }
+            Settings.Default.Reload();
+            Assert.Equal("Japanese", Settings.Default.UI_LANG);
         }
 
         [Fact]

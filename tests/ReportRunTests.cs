@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AVSDataReportGUI;
@@ -44,12 +45,12 @@ namespace Tests
             Assert.True(done());
         }
 
-        /// <summary>Starts a run on the given input and returns the highest progress shown while it ran.</summary>
+        /// <summary>Types the path of the given input, starts a run on it and returns the highest progress shown while it ran.</summary>
         int Run(string name, string text)
         {
             string input = Path.Combine(dir, name);
             File.WriteAllText(input, text);
-            Drop(main, input);
+            Get<TextBox>(main, "inputFile_tBox").Text = input;
             Get<TextBox>(main, "outDir_tBox").Text = dir;
             Click(main, "Run_btn_Click");
             Assert.False(Get<Button>(main, "Run_btn").Enabled);
@@ -69,9 +70,12 @@ namespace Tests
         string Out => Get<TextBox>(main, "stdOut_tBox").Text;
 
         [Fact]
-        public void Run_on_a_fld_shows_the_report_and_returns_to_idle()
+        public void Run_on_a_typed_fld_after_a_dropped_inp_shows_the_report_and_returns_to_idle()
         {
             Environment.SetEnvironmentVariable("REPO_STUB_WAIT", "0.6");
+            string inp = Path.Combine(dir, "first.inp");
+            File.WriteAllText(inp, "# UCD\n8 1 1 0 0\n");
+            Drop(main, inp);
             int highest = Run("a.fld", "# AVS field file\nndim = 3\t# comment\ndim1 = 10\nveclen = 2\ndata = double\nfield = uniform\n");
 
             Assert.True(highest > 0);
@@ -127,6 +131,12 @@ namespace Tests
             tool = Process.GetProcessById(Get<int>(main, "process_id"));
             main.Close();
             Assert.True(tool.WaitForExit(5000));
+
+            // The end of the tool's streams can still arrive once the window is gone.
+            var end = (DataReceivedEventArgs)Activator.CreateInstance(typeof(DataReceivedEventArgs),
+                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { null }, null);
+            Call(main, "repo_exe_info_OutputDataReceived", main, end);
+            Call(main, "repo_exe_info_ErrorDataReceived", main, end);
         }
 
         [Fact]

@@ -263,19 +263,19 @@ namespace AVSDataReportGUI
             // was chosen.
             if (!File.Exists(inputFile_tBox.Text))
             {
-                MessageBox.Show(Properties.Resources.ERROR_FILE_NOTFOUND_MSG, Properties.Resources.ERROR_FILE_NOTFOUND_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Properties.Resources.ERROR_FILE_NOTFOUND_MSG.Replace("$ID", inputFile_tBox.Text), Properties.Resources.ERROR_FILE_NOTFOUND_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
             if (!Directory.Exists(outDir_tBox.Text))
             {
-                MessageBox.Show(Properties.Resources.ERROR_DIR_NOTFOUND_MSG, Properties.Resources.ERROR_DIR_NOTFOUND_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Properties.Resources.ERROR_DIR_NOTFOUND_MSG.Replace("$ID", outDir_tBox.Text), Properties.Resources.ERROR_DIR_NOTFOUND_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
 
-            // The tool is chosen by the suffix recorded when the file was picked or dropped, not
-            // by re-reading the text box.
+            // The tool is chosen by the suffix recorded whenever the input box's text changed, by
+            // a pick, a drop or typing.
             if (file_suffix == ".fld")
             {
 
@@ -383,8 +383,10 @@ namespace AVSDataReportGUI
                 }
             };
             // The handler runs on a worker thread, so the update is marshalled to the UI thread.
-            // The null e.Data sent at end of stream is filtered out inside the lambda.
-            this.BeginInvoke(appendmsg, e.Data);
+            // The null e.Data sent at end of stream is filtered out inside the lambda. Output that
+            // arrives once the window is gone, as when it is closed during a run, is dropped.
+            if (!Disposing && !IsDisposed && IsHandleCreated)
+                this.BeginInvoke(appendmsg, e.Data);
         }
 
         void repo_exe_info_OutputDataReceived(object sender, DataReceivedEventArgs e)
@@ -399,7 +401,8 @@ namespace AVSDataReportGUI
                     stdOut_tBox.Text += Environment.NewLine;
                 }
             };
-            this.BeginInvoke(appendmsg, e.Data);
+            if (!Disposing && !IsDisposed && IsHandleCreated)
+                this.BeginInvoke(appendmsg, e.Data);
         }
 
         /// <summary>
@@ -526,6 +529,7 @@ namespace AVSDataReportGUI
         /// </summary>
         private void inputFile_tBox_TextChanged(object sender, EventArgs e)
         {
+            file_suffix = Path.GetExtension(inputFile_tBox.Text).ToLower();
             if (outDir_tBox.Text != String.Empty)
             {
                 Run_btn.Enabled = true;
