@@ -130,6 +130,10 @@ namespace Tests
                 Get<RadioButton>(b, "timeFile_rBtn").Checked = true;
                 Get<CheckBox>(b, "DOENDDO_check").Checked = true;
                 Assert.True(Get<CheckBox>(b, "All_onefile_check").Checked);
+                Get<NumericUpDown>(b, "nstep_form").Value = 3;
+                Assert.False(Get<CheckBox>(b, "CloseZERO_check").Enabled);
+                Assert.False(Get<CheckBox>(b, "out_seqFLD_check").Enabled);
+                Get<NumericUpDown>(b, "nstep_form").Value = 2;
                 Value(b, 1, 1, Data("all.dat"));
                 Get<NumericUpDown>(b, "timeFile_skip_num").Value = 2;
             }

@@ -297,6 +297,52 @@ namespace Tests
         }
 
         [Fact]
+        public void Changing_the_step_count_keeps_the_boxes_that_DO_ENDDO_and_sequential_names_lock()
+        {
+            Steps(2, f =>
+            {
+                Get<CheckBox>(f, "DOENDDO_check").Checked = true;
+                Get<NumericUpDown>(f, "nstep_form").Value = 3;
+                Assert.False(Get<CheckBox>(f, "CloseZERO_check").Enabled);
+                Get<CheckBox>(f, "Seqfile_check").Checked = true;
+                Get<NumericUpDown>(f, "nstep_form").Value = 4;
+                Assert.False(Get<CheckBox>(f, "DOENDDO_check").Enabled);
+                Assert.False(Get<CheckBox>(f, "CloseZERO_check").Enabled);
+            });
+        }
+
+        [Fact]
+        public void Locked_steps_keep_the_step_selector_so_step_one_can_be_edited_again()
+        {
+            Template("Temp_2dRect_btn_Click", 1);
+            Steps(3, f => Get<CheckBox>(f, "DOENDDO_check").Checked = true);
+            using (var f = new Set_timeStr())
+            {
+                Get<CheckBox>(f, "use_timeStr_check").Checked = true;
+                Get<NumericUpDown>(f, "Cur_step_form").Value = 3;
+                Assert.False(Get<TextBox>(f, "timeValue_text").Enabled);
+                Assert.True(Get<NumericUpDown>(f, "Cur_step_form").Enabled);
+                Get<NumericUpDown>(f, "Cur_step_form").Value = 2;
+                Assert.True(Get<TextBox>(f, "timeValue_text").Enabled);
+            }
+            using (var f = new Set_val())
+            {
+                Get<NumericUpDown>(f, "Cur_step_form").Value = 3;
+                Get<CheckBox>(f, "ValFix_check").Checked = true;
+                Assert.True(Get<NumericUpDown>(f, "Cur_step_form").Enabled);
+            }
+            using (var f = new Set_cod())
+            {
+                Get<NumericUpDown>(f, "Cur_step_form").Value = 2;
+                Get<CheckBox>(f, "CodFix_check").Checked = true;
+                Assert.False(Get<Panel>(f, "Cod_panel").Enabled);
+                Assert.True(Get<NumericUpDown>(f, "Cur_step_form").Enabled);
+                Get<NumericUpDown>(f, "Cur_step_form").Value = 1;
+                Assert.True(Get<Panel>(f, "Cod_panel").Enabled);
+            }
+        }
+
+        [Fact]
         public void Going_back_to_one_step_clears_DO_ENDDO_so_each_component_keeps_its_file()
         {
             Template("Temp_2dUnif_btn_Click", 2);

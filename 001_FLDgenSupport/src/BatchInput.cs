@@ -2188,11 +2188,13 @@ namespace FLDgenSupport
                 Cur_step_label.Enabled = true;
                 Cur_step_form.Enabled = true;
                 DOENDDO_check.Enabled = true;
-                CloseZERO_check.Enabled = true;
+                // The loop form locks close=0, and one file for everything locks the sequential
+                // controls, as their own handlers do.
+                CloseZERO_check.Enabled = !DOENDDO_check.Checked;
                 ValFix_check.Enabled = true;
                 CodFix_check.Enabled = true;
-                Seqfile_btn.Enabled = true;
-                out_seqFLD_check.Enabled = true;
+                Seqfile_btn.Enabled = !FLDparam.All_onefile;
+                out_seqFLD_check.Enabled = !FLDparam.All_onefile;
             }
             Set_Cur_step_val((int)Cur_step_form.Value, (int)Cur_val_form.Value);
             Set_Cur_step_cod((int)Cur_step_form.Value, Cod_comboBox.SelectedIndex);
@@ -2374,9 +2376,9 @@ namespace FLDgenSupport
             if (ValFix_check.Checked == true)
             {
                 FLDparam.val_fix_flag = true;
-                // Fixed values close the value panel only past step 2. Fixed coordinates close
-                // their panel from step 2 on (see CodFix_check_CheckedChanged).
-                if (Cur_step_form.Value > 2)
+                // Fixed values close the value panel from step 2 on, as fixed coordinates close
+                // theirs (see CodFix_check_CheckedChanged).
+                if (Cur_step_form.Value > 1)
                 {
                     read_val_group.Enabled = false;
                 }

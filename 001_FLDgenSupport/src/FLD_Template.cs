@@ -60,6 +60,10 @@ namespace FLDgenSupport
             if ((ndim == 3) && (nspace == 3) && (field_type == 1)) { Off_1d_2d(); Off_1d_3d(); Off_2dUnif(); Off_2dRect(); Off_2dIrr2d(); Off_2dIrr3d(); Off_3dUnif(); Off_3dIrr(); On_3dRect(); }
             if ((ndim == 3) && (nspace == 3) && (field_type == 2)) { Off_1d_2d(); Off_1d_3d(); Off_2dUnif(); Off_2dRect(); Off_2dIrr2d(); Off_2dIrr3d(); Off_3dUnif(); Off_3dRect(); On_3dIrr(); }
         
+            // The handler of the button checked above took it for a user click; the component
+            // count is led only after a real one.
+            userClick_flag = false;
+            veclen_selector.ResetBackColor();
         }
 
 

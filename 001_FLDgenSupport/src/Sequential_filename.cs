@@ -32,9 +32,9 @@ namespace FLDgenSupport
             // Integer division drops the remainder: start 0, end 10, step 3 gives 10/3+1 = 4 files
             // (0, 3, 6, 9). The step must not be zero.
             totalfile = (FLDparam.seq_end_num - FLDparam.seq_start_num) / FLDparam.seq_incr_num + 1;
-            // An end below the start can give a negative count, e.g. start 10, end 2, step 3 gives
-            // -2+1 = -1, which is shown as 0.
-            if (totalfile < 0) totalfile = 0;
+            // An end below the start gives no files, e.g. start 10, end 8, step 3 would give
+            // 0+1 = 1 and is shown as 0.
+            if (FLDparam.seq_end_num < FLDparam.seq_start_num) totalfile = 0;
             return totalfile;
         }
 

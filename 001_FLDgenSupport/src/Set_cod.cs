@@ -133,19 +133,25 @@ namespace FLDgenSupport
             {
                 FLDparam.cod_fix_flag = true;
                 // Step 1 stays editable. It supplies the coordinates for every step when the flag
-                // is on.
+                // is on. Later steps lock the axis settings as Cur_step_form_ValueChanged does; the
+                // step selector stays usable.
                 if (Cur_step_form.Value > 1)
                 {
-                   read_cod_group.Enabled = false;
+                   Cod_comboBox.Enabled = false;
+                   Cur_cod_label.Enabled = false;
+                   Cod_panel.Enabled = false;
                 }
             }
             else
             {
                 FLDparam.cod_fix_flag = false;
-                // When field_type is 0 the group is not re-enabled here.
-                if (FLDparam.field_type != 0)
+                // When field_type is 0, or do_enddo_flag locks steps 3 and beyond, the axis
+                // settings are not re-enabled here.
+                if (FLDparam.field_type != 0 && !(Cur_step_form.Value > 2 && FLDparam.do_enddo_flag))
                 {
-                    read_cod_group.Enabled = true;
+                    Cod_comboBox.Enabled = true;
+                    Cur_cod_label.Enabled = true;
+                    Cod_panel.Enabled = true;
                 }
             }
         }

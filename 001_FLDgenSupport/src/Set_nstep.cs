@@ -104,9 +104,10 @@ namespace FLDgenSupport
             else
             {
                 Seqfile_check.Enabled = true;
-                DOENDDO_check.Enabled = true;
+                // Sequential files lock loop style and close=0, and loop style locks close=0.
+                DOENDDO_check.Enabled = !Seqfile_check.Checked;
                 DOENDDO_label.Enabled = true;
-                CloseZERO_check.Enabled = true;
+                CloseZERO_check.Enabled = !Seqfile_check.Checked && !DOENDDO_check.Checked;
                 CloseZERO_label.Enabled = true;
             }
         }

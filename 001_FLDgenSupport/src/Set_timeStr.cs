@@ -162,13 +162,13 @@ namespace FLDgenSupport
 		private void Cur_step_form_ValueChanged(object sender, System.EventArgs e)
 		{
             // When do_enddo_flag is set, steps 3 and above are locked. Cur_step_form sits inside
-            // timeStr_group, so disabling the group also disables the step selector. At step 1 the
-            // group's state is left unchanged.
+            // timeStr_group, so the group stays enabled and its other controls are locked at the
+            // end, once the step is shown. At step 1 the group's state is left unchanged.
             if (Cur_step_form.Value > 2)
             {
                 if (FLDparam.do_enddo_flag == true)
                 {
-                    timeStr_group.Enabled = false;
+                    timeStr_group.Enabled = true;
                 }
                 else
                 {
@@ -180,12 +180,21 @@ namespace FLDgenSupport
                 timeStr_group.Enabled = true;
             }
 
+			// Unlocks what a locked step left disabled; the loads below set the file and value
+			// controls.
+			use_timeStr_check.Enabled = time_label.Enabled = time2_label.Enabled = true;
+			timeValue_rBtn.Enabled = timeFile_rBtn.Enabled = FLDparam.use_timestring;
 			if( FLDparam.use_timestring == true ){
 				if(FLDparam.timestring_infile){
 					Set_Cur_step_timeFile( (int)Cur_step_form.Value );
 				}else{
 					Set_Cur_step_timeValue( (int)Cur_step_form.Value );
 				}
+			}
+			if (Cur_step_form.Value > 2 && FLDparam.do_enddo_flag)
+			{
+				foreach (Control control in timeStr_group.Controls)
+					control.Enabled = control == Cur_step_form || control == Cur_step_label;
 			}
 		}
 

@@ -157,17 +157,25 @@ namespace FLDgenSupport
             if (ValFix_check.Checked)
             {
                 FLDparam.val_fix_flag = true;
-                // The whole group is locked only from step 3 on; at steps 1 and 2 it stays
-                // editable.
-                if (Cur_step_form.Value > 2)
+                // Step 1 stays editable; later steps lock the values as Cur_step_form_ValueChanged
+                // does, and the step selector stays usable.
+                if (Cur_step_form.Value > 1)
                 {
-                    read_val_group.Enabled = false;
+                    Cur_val_form.Enabled = false;
+                    Cur_val_label.Enabled = false;
+                    Val_panel.Enabled = false;
                 }
             }
             else
             {
                 FLDparam.val_fix_flag = false;
-                read_val_group.Enabled = true;
+                // Steps 3 and beyond stay locked while do_enddo_flag is set.
+                if (!(Cur_step_form.Value > 2 && FLDparam.do_enddo_flag))
+                {
+                    Cur_val_form.Enabled = true;
+                    Cur_val_label.Enabled = true;
+                    Val_panel.Enabled = true;
+                }
             }
         }
 
