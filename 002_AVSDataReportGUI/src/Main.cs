@@ -296,8 +296,9 @@ namespace AVSDataReportGUI
 
 
             // Example: "C:\in\a.fld" "C:\out" -errlog -repolog, then " -swap" when portable is
-            // off, " -short" for 256, and " -nohist" when histograms are not written.
-            String repo_args = "\"" + inputFile_tBox.Text + "\" \"" + outDir_tBox.Text + "\"" + repo_arg_const;
+            // off, " -short" for 256, and " -nohist" when histograms are not written. A trailing
+            // backslash, as in the drive root C:\, is doubled so that it does not escape the quote.
+            String repo_args = "\"" + inputFile_tBox.Text + "\" \"" + outDir_tBox.Text + (outDir_tBox.Text.EndsWith(@"\") ? @"\" : "") + "\"" + repo_arg_const;
 
             if (!portable_check.Checked)
             {
@@ -329,6 +330,7 @@ namespace AVSDataReportGUI
 
             repo_exe_info.OutputDataReceived += new DataReceivedEventHandler(repo_exe_info_OutputDataReceived);
             repo_exe_info.ErrorDataReceived += new DataReceivedEventHandler(repo_exe_info_ErrorDataReceived);
+            repo_exe_info.Exited += new EventHandler(repo_exe_info_Exited);
 
             stdOut_tBox.Text = String.Empty;
             stdErr_tBox.Text = String.Empty;
@@ -403,6 +405,23 @@ namespace AVSDataReportGUI
             };
             if (!Disposing && !IsDisposed && IsHandleCreated)
                 this.BeginInvoke(appendmsg, e.Data);
+        }
+
+        /// <summary>
+        /// Releases the tool's process and pipes once it has exited. The release runs on the UI
+        /// thread, so after Run_reportEXE has begun the reads, and waits until the output has been
+        /// read to the end. Once the window is gone, the program's end releases them.
+        /// </summary>
+        void repo_exe_info_Exited(object sender, EventArgs e)
+        {
+            Process repo_exe_info = (Process)sender;
+            Action release = () =>
+            {
+                repo_exe_info.WaitForExit();
+                repo_exe_info.Dispose();
+            };
+            if (!Disposing && !IsDisposed && IsHandleCreated)
+                this.BeginInvoke(release);
         }
 
         /// <summary>
