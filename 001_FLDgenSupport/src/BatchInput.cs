@@ -1659,7 +1659,7 @@ namespace FLDgenSupport
             }
             // veclen_form has a Minimum of 1 and keeps the NumericUpDown default Maximum of 100. A
             // veclen outside that range makes this assignment throw.
-            veclen_form.Value = (decimal)FLDparam.veclen;
+            veclen_form.Value = FLDparam.veclen;
             switch (FLDparam.field_type)
             {
                 case 0:

@@ -164,18 +164,7 @@ namespace FLDgenSupport
             // When do_enddo_flag is set, steps 3 and above are locked. Cur_step_form sits inside
             // timeStr_group, so the group stays enabled and its other controls are locked at the
             // end, once the step is shown. At step 1 the group's state is left unchanged.
-            if (Cur_step_form.Value > 2)
-            {
-                if (FLDparam.do_enddo_flag == true)
-                {
-                    timeStr_group.Enabled = true;
-                }
-                else
-                {
-                    timeStr_group.Enabled = true;
-                }
-            }
-            else if (Cur_step_form.Value > 1)
+            if (Cur_step_form.Value > 1)
             {
                 timeStr_group.Enabled = true;
             }

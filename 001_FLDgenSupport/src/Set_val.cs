@@ -287,7 +287,7 @@ namespace FLDgenSupport
             {
                 val_file_text.Text = openFile_Dlg.FileName;
                 int pos = (int)Cur_val_form.Value - 1;
-                int pos2 = (int)Cur_step_form.Value - 1; ;
+                int pos2 = (int)Cur_step_form.Value - 1;
 
                 ((ArrayList)FLDparam.val_filename[pos2])[pos] = openFile_Dlg.FileName;
 
@@ -345,7 +345,7 @@ namespace FLDgenSupport
         private void val_file_text_Validating(object sender, CancelEventArgs e)
         {
             int pos = (int)Cur_val_form.Value - 1;
-            int pos2 = (int)Cur_step_form.Value - 1; ;
+            int pos2 = (int)Cur_step_form.Value - 1;
 
             val_file_text.Text = (string)((ArrayList)FLDparam.val_filename[pos2])[pos];
         }
@@ -353,7 +353,7 @@ namespace FLDgenSupport
         private void val_skip_num_ValueChanged(object sender, System.EventArgs e)
         {
             int pos = (int)Cur_val_form.Value - 1;
-            int pos2 = (int)Cur_step_form.Value - 1; ;
+            int pos2 = (int)Cur_step_form.Value - 1;
 
             ((ArrayList)FLDparam.val_skip[pos2])[pos] = (int)val_skip_num.Value;     
         }
@@ -361,7 +361,7 @@ namespace FLDgenSupport
         private void val_offset_num_ValueChanged(object sender, System.EventArgs e)
        {
            int pos = (int)Cur_val_form.Value - 1;
-           int pos2 = (int)Cur_step_form.Value - 1; ;
+           int pos2 = (int)Cur_step_form.Value - 1;
 
            ((ArrayList)FLDparam.val_offset[pos2])[pos] = (int)val_offset_num.Value;    
         }
@@ -369,7 +369,7 @@ namespace FLDgenSupport
         private void val_stride_num_ValueChanged(object sender, System.EventArgs e)
         {
             int pos = (int)Cur_val_form.Value - 1;
-            int pos2 = (int)Cur_step_form.Value - 1; ;
+            int pos2 = (int)Cur_step_form.Value - 1;
 
             ((ArrayList)FLDparam.val_stride[pos2])[pos] = (int)val_stride_num.Value;     
         }
@@ -465,7 +465,7 @@ namespace FLDgenSupport
                 }
                 else
                 {
-                    DialogResult result = MessageBox.Show(FLDgenSupport.Properties.Resources.INVALID_STR_MSG,
+                    MessageBox.Show(FLDgenSupport.Properties.Resources.INVALID_STR_MSG,
                                                        FLDgenSupport.Properties.Resources.INVALID_STR_TITLE,
                                                        MessageBoxButtons.OK,
                                                        MessageBoxIcon.Error);
