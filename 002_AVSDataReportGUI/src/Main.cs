@@ -752,7 +752,7 @@ namespace AVSDataReportGUI
             {
                 // An ArgumentException here means the tool has exited, so the controls are
                 // returned to idle.
-                Process target_proc = Process.GetProcessById(process_id);
+                Process.GetProcessById(process_id);
             }
             catch (ArgumentException)
             {
